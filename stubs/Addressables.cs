@@ -1,0 +1,74 @@
+// Stand-in for Unity's Addressables package, the engine's content system, which no registry
+// serves. It holds the members that src/AlvaVia/Assets.cs calls, written from those callers, over
+// a catalog in memory that Addressables.Add fills in place of the content build of Unity's editor.
+using System.Collections.Generic;
+using UnityEngine.ResourceManagement.AsyncOperations;
+
+namespace UnityEngine.AddressableAssets
+{
+    public static class Addressables
+    {
+        private static readonly List<(string address, object asset, string[] labels)> catalog =
+            new List<(string address, object asset, string[] labels)>();
+
+        /// <summary>
+        /// Puts <paramref name="asset"/> into the catalog under <paramref name="address"/>, with
+        /// <paramref name="labels"/>. An asset already at that address is replaced.
+        /// </summary>
+        public static void Add(string address, object asset, params string[] labels)
+        {
+            catalog.RemoveAll(entry => entry.address == address);
+            catalog.Add((address, asset, labels));
+        }
+
+        /// <summary>
+        /// The asset at <paramref name="key"/> when it is a <typeparamref name="T"/>, else default.
+        /// </summary>
+        public static AsyncOperationHandle<T> LoadAssetAsync<T>(string key)
+        {
+            var entry = catalog.Find(e => e.address == key);
+            return new AsyncOperationHandle<T>(entry.asset is T asset ? asset : default);
+        }
+
+        /// <summary>
+        /// Every asset labelled <paramref name="key"/> that is a <typeparamref name="T"/>, in the
+        /// order stored; each is handed to <paramref name="callback"/> where one is given.
+        /// </summary>
+        public static AsyncOperationHandle<IList<T>> LoadAssetsAsync<T>(string key, System.Action<T> callback)
+        {
+            var assets = new List<T>();
+            foreach (var entry in catalog)
+            {
+                if (entry.asset is T asset && System.Array.IndexOf(entry.labels, key) >= 0)
+                {
+                    assets.Add(asset);
+                    callback?.Invoke(asset);
+                }
+            }
+            return new AsyncOperationHandle<IList<T>>(assets);
+        }
+    }
+}
+
+namespace UnityEngine.ResourceManagement.AsyncOperations
+{
+    /// <summary>
+    /// A finished load and its result.
+    /// </summary>
+    public struct AsyncOperationHandle<T>
+    {
+        private readonly T result;
+
+        internal AsyncOperationHandle(T result)
+        {
+            this.result = result;
+        }
+
+        public System.Threading.Tasks.Task<T> Task => System.Threading.Tasks.Task.FromResult(result);
+
+        public T WaitForCompletion()
+        {
+            return result;
+        }
+    }
+}

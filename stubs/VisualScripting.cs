@@ -10,7 +10,6 @@ namespace Unity.VisualScripting
     {
     }
 
-    [System.AttributeUsage(System.AttributeTargets.Class)]
     public class SingletonAttribute : System.Attribute
     {
     }

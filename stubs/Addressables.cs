@@ -1,6 +1,7 @@
 // Stand-in for Unity's Addressables package, the engine's content system, which no registry
 // serves. It holds the members that src/AlvaVia/Assets.cs calls, written from those callers, over
 // a catalog in memory that Addressables.Add fills in place of the content build of Unity's editor.
+// HeldHandles stands in for the engine's own count of the handles that each key holds.
 using System.Collections.Generic;
 using UnityEngine.ResourceManagement.AsyncOperations;
 
@@ -10,6 +11,8 @@ namespace UnityEngine.AddressableAssets
     {
         private static readonly List<(string address, object asset, string[] labels)> catalog =
             new List<(string address, object asset, string[] labels)>();
+
+        private static readonly Dictionary<string, int> handles = new Dictionary<string, int>();
 
         /// <summary>
         /// Puts <paramref name="asset"/> into the catalog under <paramref name="address"/>, with
@@ -22,10 +25,20 @@ namespace UnityEngine.AddressableAssets
         }
 
         /// <summary>
+        /// How many handles the loads of <paramref name="key"/> have taken. The engine keeps a key's
+        /// assets in memory while it holds a handle, and this stand-in has no Release.
+        /// </summary>
+        public static int HeldHandles(string key)
+        {
+            return handles.TryGetValue(key, out var count) ? count : 0;
+        }
+
+        /// <summary>
         /// The asset at <paramref name="key"/> when it is a <typeparamref name="T"/>, else default.
         /// </summary>
         public static AsyncOperationHandle<T> LoadAssetAsync<T>(string key)
         {
+            handles[key] = HeldHandles(key) + 1;
             var entry = catalog.Find(e => e.address == key);
             return new AsyncOperationHandle<T>(entry.asset is T asset ? asset : default);
         }
@@ -36,6 +49,7 @@ namespace UnityEngine.AddressableAssets
         /// </summary>
         public static AsyncOperationHandle<IList<T>> LoadAssetsAsync<T>(string key, System.Action<T> callback)
         {
+            handles[key] = HeldHandles(key) + 1;
             var assets = new List<T>();
             foreach (var entry in catalog)
             {

@@ -76,6 +76,7 @@ namespace AlvaVia.Tests
 
             Assert.Same(coin, Assets.GetSprite("coin"));
             Assert.Null(Assets.GetSprite("star"));
+            Assert.Equal(1, Addressables.HeldHandles("Sprites"));
         }
     }
 }

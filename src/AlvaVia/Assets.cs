@@ -22,31 +22,52 @@ namespace AlvaVia
             }
         }
 
+        /// <summary>
+        /// One handle for each key and result type, kept while the game runs: releasing one would
+        /// unload the assets that the callers were handed.
+        /// </summary>
+        private static readonly Dictionary<(string, System.Type), object> handles =
+            new Dictionary<(string, System.Type), object>();
+
+        /// <summary>
+        /// The kept handle of <paramref name="key"/>, taken with <paramref name="load"/> on the first
+        /// call only, so that repeated loads of one key take no further handles.
+        /// </summary>
+        private static AsyncOperationHandle<T> KeptHandle<T>(string key, System.Func<string, AsyncOperationHandle<T>> load)
+        {
+            if (!handles.TryGetValue((key, typeof(T)), out var handle))
+            {
+                handle = load(key);
+                handles[(key, typeof(T))] = handle;
+            }
+            return (AsyncOperationHandle<T>)handle;
+        }
+
         public static Task<T> LoadAssetAsync<T>(string address)
         {
             // Only a null task throws here. The loaded value itself is not null-checked, unlike in
             // LoadAsset.
-            return Addressables.LoadAssetAsync<T>(address).Task ?? throw Error.LoadAssetFailed(address);
+            return KeptHandle(address, Addressables.LoadAssetAsync<T>).Task ?? throw Error.LoadAssetFailed(address);
         }
 
         public static async Task<IList<T>> LoadAssetsAsync<T>(string label)
         {
-            var assets = await Addressables.LoadAssetsAsync<T>(label, null).Task;
-            // An empty result for the label counts as a failure, the same as in LoadAssets.
-            return assets.Count > 0 ? assets : throw Error.LoadAssetsFailed(label);
+            var assets = await KeptHandle(label, key => Addressables.LoadAssetsAsync<T>(key, null)).Task;
+            // A missing or empty result for the label counts as a failure, the same as in LoadAssets.
+            return assets?.Count > 0 ? assets : throw Error.LoadAssetsFailed(label);
         }
 
         public static T LoadAsset<T>(string address)
         {
             // WaitForCompletion blocks the calling thread until the load finishes.
-            T asset = Addressables.LoadAssetAsync<T>(address).WaitForCompletion();
+            T asset = KeptHandle(address, Addressables.LoadAssetAsync<T>).WaitForCompletion();
             return asset != null ? asset : throw Error.LoadAssetFailed(address);
         }
 
         public static IList<T> LoadAssets<T>(string label)
         {
-            IList<T> assets = Addressables.LoadAssetsAsync<T>(label, null).WaitForCompletion();
-            return assets.Count > 0 ? assets : throw Error.LoadAssetsFailed(label);
+            IList<T> assets = KeptHandle(label, key => Addressables.LoadAssetsAsync<T>(key, null)).WaitForCompletion();
+            return assets?.Count > 0 ? assets : throw Error.LoadAssetsFailed(label);
         }
 
         public static T LoadData<T>(int id)

@@ -1,7 +1,8 @@
 // Stand-in for Unity's Addressables package, the engine's content system, which no registry
 // serves. It holds the members that src/AlvaVia/Assets.cs calls, written from those callers, over
 // a catalog in memory that Addressables.Add fills in place of the content build of Unity's editor.
-// HeldHandles stands in for the engine's own count of the handles that each key holds.
+// HeldHandles stands in for the engine's own count of the handles that each key holds. A load that
+// finds nothing fails, as the engine's does.
 using System.Collections.Generic;
 using UnityEngine.ResourceManagement.AsyncOperations;
 
@@ -40,7 +41,9 @@ namespace UnityEngine.AddressableAssets
         {
             handles[key] = HeldHandles(key) + 1;
             var entry = catalog.Find(e => e.address == key);
-            return new AsyncOperationHandle<T>(entry.asset is T asset ? asset : default);
+            return entry.asset is T asset
+                ? new AsyncOperationHandle<T>(asset, AsyncOperationStatus.Succeeded)
+                : new AsyncOperationHandle<T>(default, AsyncOperationStatus.Failed);
         }
 
         /// <summary>
@@ -59,24 +62,33 @@ namespace UnityEngine.AddressableAssets
                     callback?.Invoke(asset);
                 }
             }
-            return new AsyncOperationHandle<IList<T>>(assets);
+            return new AsyncOperationHandle<IList<T>>(assets, assets.Count > 0 ? AsyncOperationStatus.Succeeded : AsyncOperationStatus.Failed);
         }
     }
 }
 
 namespace UnityEngine.ResourceManagement.AsyncOperations
 {
+    public enum AsyncOperationStatus
+    {
+        Succeeded,
+        Failed,
+    }
+
     /// <summary>
-    /// A finished load and its result.
+    /// A finished load, its result and whether it succeeded.
     /// </summary>
     public struct AsyncOperationHandle<T>
     {
         private readonly T result;
 
-        internal AsyncOperationHandle(T result)
+        internal AsyncOperationHandle(T result, AsyncOperationStatus status)
         {
             this.result = result;
+            Status = status;
         }
+
+        public AsyncOperationStatus Status { get; }
 
         public System.Threading.Tasks.Task<T> Task => System.Threading.Tasks.Task.FromResult(result);
 

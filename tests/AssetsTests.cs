@@ -45,6 +45,8 @@ namespace AlvaVia.Tests
         {
             var missing = Assert.Throws<System.Exception>(() => Assets.LoadData<Recipe>(9));
             Assert.Equal("Load asset failed. Address: Recipe_9.", missing.Message);
+            Addressables.Add("Recipe_9", new Recipe { title = "Stew" });
+            Assert.Equal("Stew", Assets.LoadData<Recipe>(9).title);
 
             var none = Assert.Throws<System.Exception>(() => Assets.LoadDatas<Tag>());
             Assert.Equal("Load assets failed. Label: Tag.", none.Message);

@@ -31,11 +31,13 @@ namespace AlvaVia
 
         /// <summary>
         /// The kept handle of <paramref name="key"/>, taken with <paramref name="load"/> on the first
-        /// call only, so that repeated loads of one key take no further handles.
+        /// call only, so that repeated loads of one key take no further handles. A handle whose load
+        /// failed is taken again, so that a key added later still loads.
         /// </summary>
         private static AsyncOperationHandle<T> KeptHandle<T>(string key, System.Func<string, AsyncOperationHandle<T>> load)
         {
-            if (!handles.TryGetValue((key, typeof(T)), out var handle))
+            if (!handles.TryGetValue((key, typeof(T)), out var handle)
+                || ((AsyncOperationHandle<T>)handle).Status == AsyncOperationStatus.Failed)
             {
                 handle = load(key);
                 handles[(key, typeof(T))] = handle;

@@ -136,7 +136,7 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Named by an alias in AotStubs.2.cs; nothing reads input here.
+    /// Named by an alias in AotStubs.UnitsAndUIControls.cs; nothing reads input here.
     /// </summary>
     public static class Input
     {
@@ -171,7 +171,7 @@ namespace UnityEngine.Scripting
     }
 }
 
-// AotStubs.2.cs imports the namespaces below and uses nothing from them. A referenced assembly
+// AotStubs.UnitsAndUIControls.cs imports the namespaces below and uses nothing from them. A referenced assembly
 // shows a namespace only through a type in it, so each holds one empty internal type.
 namespace UnityEngine.Rendering
 {

@@ -28,13 +28,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Constructing the invoker closes the generic type over UnityEngine.Object and bool.
             // That makes its code part of the ahead-of-time build instead of something needed at
             // run time.
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // This references the Invoke overload that takes a target and one argument, so that
             // overload is compiled for these type arguments.
-            fetcher1.Invoke(null, obj);
+            invoker.Invoke(null, obj);
             // This also references the overload that takes only the target, so both overloads
             // exist for this instantiation.
-            fetcher1.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The three type arguments (two operands and a bool result) give a different closed
             // type from the one in the conversion stub, so each operator shape needs its own
             // invoker line.
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -70,9 +70,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = obj1 != obj2;
             // This is the same closed invoker type as in the equality stub. The reference is
             // repeated so this method still pins it if the equality stub is deleted.
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -84,9 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -99,9 +99,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -549,9 +549,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -619,9 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -641,9 +641,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -654,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -665,9 +665,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -676,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -725,9 +725,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             _ = (bool)obj;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -736,9 +736,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var fetcher1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fetcher1.Invoke(null, obj1, obj2);
-            fetcher1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
     }
 }

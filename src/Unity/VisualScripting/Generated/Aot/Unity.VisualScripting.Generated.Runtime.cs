@@ -16,15 +16,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // Default here is null, so no live object or scene is needed. Keep the declared type
             // as UnityEngine.Object, because the bool conversion is declared there; the UI
             // component types inherit it rather than declaring their own.
-            UnityEngine.Object test1 = default;
+            UnityEngine.Object operand1 = default;
             // A cast on its own is not a legal C# statement, so the result goes to a discard. The
             // conversion yields false for a null or destroyed object.
-            _ = (bool)test1;
+            _ = (bool)operand1;
             // Naming the closed generic type StaticFunctionInvoker<UnityEngine.Object, bool> makes
             // the ahead-of-time compiler emit code for that exact instantiation, which cannot be
             // created at run time. The parameter type comes first and the bool result last, so the
             // type arguments must match the operator's signature.
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             // The one-argument Invoke overload is named too, so both entry points get compiled for
             // this instantiation.
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
@@ -40,14 +40,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both operands are declared as UnityEngine.Object so that == binds to the Unity
             // operator. If they were declared as System.Object, == would compile to a plain
             // reference comparison and the operator would not be referenced at all.
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
             // Worked case: both operands are null, so this yields true. Under the Unity operator,
             // a destroyed object compared with null also yields true.
-            _ = (test1 == test2);
+            _ = (operand1 == operand2);
             // Two parameters and a bool result form a different closed generic type from the
             // one-parameter form, so this needs its own instantiation.
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -58,12 +58,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
             // In C#, != is a separate operator method, so naming == does not keep it. It must be
             // referenced on its own here.
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -74,29 +74,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -107,29 +107,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -139,29 +139,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -172,29 +172,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -204,29 +204,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -237,29 +237,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -270,29 +270,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -302,29 +302,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -335,29 +335,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -368,29 +368,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -401,29 +401,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -434,29 +434,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -467,29 +467,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -499,29 +499,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Text_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Text_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Text_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -531,29 +531,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -564,29 +564,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -597,29 +597,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
@@ -630,29 +630,29 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
-            UnityEngine.Object test1 = default;
-            _ = (bool)test1;
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, test1);
+            UnityEngine.Object operand1 = default;
+            _ = (bool)operand1;
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default, operand1);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Equality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 == test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 == operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
         {
-            UnityEngine.Object test1 = default;
-            UnityEngine.Object test2 = default;
-            _ = (test1 != test2);
-            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, test1, test2);
+            UnityEngine.Object operand1 = default;
+            UnityEngine.Object operand2 = default;
+            _ = (operand1 != operand2);
+            _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default, operand1, operand2);
             _ = (new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default)).Invoke(default);
         }
     }

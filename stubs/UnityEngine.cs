@@ -171,8 +171,9 @@ namespace UnityEngine.Scripting
     }
 }
 
-// AotStubs.UnitsAndUIControls.cs imports the namespaces below and uses nothing from them. A referenced assembly
-// shows a namespace only through a type in it, so each holds one empty internal type.
+// AotStubs.UnitsAndUIControls.cs imports the namespaces below and uses nothing from them. A
+// referenced assembly shows a namespace only through a type in it, so each holds one empty
+// internal type.
 namespace UnityEngine.Rendering
 {
     internal static class Namespace
